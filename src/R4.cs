@@ -40,7 +40,6 @@ InputText = "";
 
 public static void EnrollApplicants()
 {
-bool flag = true;
 writeln("Введите кол-во абитуриентов");
 Read(ref ApplicantCount);
 Readln();
@@ -78,7 +77,7 @@ Readln();
 for (CurrentIndex = 1; CurrentIndex <= ApplicantCount; CurrentIndex += 1)
 {
 write("Абитуриент № ", CurrentIndex, " - ");
-if ((Applicants[CurrentIndex].GoldMedal == flag & Applicants[CurrentIndex].FiveForEkzam == flag) | Applicants[CurrentIndex].ball >= PassingScore)
+if ((Applicants[CurrentIndex].GoldMedal & Applicants[CurrentIndex].FiveForEkzam) | Applicants[CurrentIndex].ball >= PassingScore)
 {
 writeln(Applicants[CurrentIndex].SecondName, ' ', Applicants[CurrentIndex].FirstName, " зачислен");
 }
