@@ -14,12 +14,12 @@ ResetInputText();
 EnrollApplicants();
 PABCSystem.PABCSystem.__FinalizeModule__();
 }
-public static abiturient[] Applicants = default(abiturient[]);
-public static int CurrentIndex = default(int);
-public static int ApplicantCount = default(int);
-public static int PassingScore = default(int);
-public static string InputText = default(string);
-public static bool InitDone = default(bool);
+public static abiturient[] Applicants;
+public static int CurrentIndex;
+public static int ApplicantCount;
+public static int PassingScore;
+public static string InputText;
+public static bool InitDone;
 
 public static void EnsureInitialized()
 {
